@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class CameraActions : MonoBehaviour
 {
+    public GameObject objLogo;
 
     // Start is called before the first frame update
     void Start()

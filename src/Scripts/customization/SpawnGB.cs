@@ -4,6 +4,11 @@ using UnityEngine.UI;
 
 public partial class SpawnGB : MonoBehaviour
 {
+    public GameObject[] pfPlayers;
+    public Transform spawnPoint;
+    int iPlayer;
+    GameObject gbPlayer;
+
     // Start is called before the first frame update
     void Start()
     {

@@ -4,6 +4,13 @@ using UnityEngine.SceneManagement;
 
 public partial class UI : MonoBehaviour
 {
+    public GameObject objPlayerName;
+    public GameObject[] objPlayers;
+    public Sprite[] BtnSprites;
+    int iPlayerSelected;
+    Image m_ImageBtn;
+    Vector3 playerPos;
+
     // Start is called before the first frame update
     void Start()
     {
