@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CameraActions : MonoBehaviour
+public class CameraActions : MonoBehaviour
 {
     public GameObject objLogo;
 

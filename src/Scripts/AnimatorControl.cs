@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class AnimatorControl : MonoBehaviour
+public class AnimatorControl : MonoBehaviour
 {
     Animator m_Animator;
 

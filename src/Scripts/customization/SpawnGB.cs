@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-public partial class SpawnGB : MonoBehaviour
+public class SpawnGB : MonoBehaviour
 {
     public GameObject[] pfPlayers;
     public Transform spawnPoint;

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 
-public partial class UI : MonoBehaviour
+public class UI : MonoBehaviour
 {
     public GameObject objPlayerName;
     public GameObject[] objPlayers;
